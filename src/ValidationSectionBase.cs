@@ -1,0 +1,6 @@
+namespace eGO.Common.Validation.ValidationTypeClasses
+{
+public abstract class ValidationSectionBase
+{
+}
+}
